@@ -27,8 +27,8 @@ namespace SPP_Test_Executive_Project
             tempValue = (byte)(TRIGGER_COMMAND << 4);
 
             PutBuff[0] = (char)tempValue;
-            // SerialPort.Write with chars goes through the port's Encoding, so values above 0x7F
-            // only pass unchanged with an 8-bit encoding.
+            // SerialPort.Write with chars goes through the port's Encoding, Latin-1 as set in the
+            // constructor, so values above 0x7F pass unchanged.
             serialPort_STEP.Write(PutBuff, 0, 1);
 
             PutBuff[0] = (char)trigger_value;

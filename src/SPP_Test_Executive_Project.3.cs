@@ -17,6 +17,7 @@ namespace SPP_Test_Executive_Project
         //*************************
         private void STEP_Main_Load(object sender, EventArgs e)
         {
+            SetButtonEnables();
             // Get a list of serial port names.
             string[] ports = System.IO.Ports.SerialPort.GetPortNames();
             // An empty port list leaves the combo box empty, and PortName keeps its default.

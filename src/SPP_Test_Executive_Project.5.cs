@@ -12,6 +12,7 @@ namespace SPP_Test_Executive_Project
             // Creates serialPort_STEP and wires DataReceived, so this must run before any handler
             // touches the port.
             InitializeComponent();
+            serialPort_STEP.Encoding = System.Text.Encoding.GetEncoding(28591);
         }
     }
 }
