@@ -72,14 +72,14 @@ namespace SPP_Test_Executive_Project.Tests
 
         // Mono never raises DataReceived: once the bytes are on the port, raise the port's own
         // event, and let the form's handler read them and show them.
-        private void Receive(Form form, string text, string shown)
+        private void Receive(Form form, string text)
         {
             var port = Get<SerialPort>(form, "serialPort_STEP");
             board.Send(text);
             Pump(() => port.BytesToRead == text.Length);
             var args = Activator.CreateInstance(typeof(SerialDataReceivedEventArgs), Private, null, new object[] { SerialData.Chars }, null);
             typeof(SerialPort).GetMethod("OnDataReceived", Private, null, new[] { args.GetType() }, null).Invoke(port, new[] { args });
-            Pump(() => Terminal(form) == shown);
+            Pump(() => Terminal(form) != "");
         }
 
         [Fact]
@@ -178,7 +178,7 @@ namespace SPP_Test_Executive_Project.Tests
         {
             using (var form = Connected())
             {
-                Receive(form, "ok 42", "ok 42");
+                Receive(form, "ok 42");
                 Assert.Equal("ok 42", Terminal(form));
             }
         }
@@ -191,7 +191,7 @@ namespace SPP_Test_Executive_Project.Tests
                 var button = Get<Button>(form, "btnHexConv");
                 Click(form, "btnHexConv");
                 Assert.Equal("HexOff", button.Text);
-                Receive(form, "A", "0x41 = 'A'\t\t");
+                Receive(form, "A");
                 Assert.Equal("0x41 = 'A'\t\t", Terminal(form));
                 Click(form, "btnHexConv");
                 Assert.Equal("HexOn", button.Text);
@@ -217,7 +217,7 @@ namespace SPP_Test_Executive_Project.Tests
             {
                 Click(form, "btnLineFeed");
                 Assert.True(SPP_Test_Executive_Project.AppendLineFeed);
-                Receive(form, "a\r\nb", "\r\na\r\nb");
+                Receive(form, "a\r\nb");
                 Assert.Equal("\r\na\r\nb", Terminal(form));
                 Click(form, "btnLineFeed");
                 Assert.False(SPP_Test_Executive_Project.AppendLineFeed);
