@@ -45,10 +45,9 @@ namespace SPP_Test_Executive_Project
 
             // check if comm port is open or closed
             // Open device if closed.
-            OpenSerialPort1();
-
-            // Set whether or not OpenSerialPort1 succeeded, since its return value is not checked.
-            lblDeviceConnected.Text = "Device Connected";
+            // Set only when OpenSerialPort1 opened the port.
+            if (OpenSerialPort1())
+                lblDeviceConnected.Text = "Device Connected";
 
 
         }
@@ -128,17 +127,17 @@ namespace SPP_Test_Executive_Project
 
             PutBuff = new char[1];
             PutBuff[0] = e.KeyChar;
-            // The write runs on a new thread so a slow port does not block the UI; rapid keys can
-            // race on the shared PutBuff.
+            // The write runs on a new thread so a slow port does not block the UI; each thread is
+            // handed its own buffer, so rapid keys do not race on the shared PutBuff.
             SendThread = new System.Threading.Thread(CallPutData);
-            SendThread.Start();
+            SendThread.Start(PutBuff);
 
             e.Handled = EchoTransmitCharacters;
 
         }
-        private void CallPutData()
+        private void CallPutData(object buff)
         {
-            serialPort_STEP.Write(PutBuff, 0, 1);
+            serialPort_STEP.Write((char[])buff, 0, 1);
         }
         private void serialPort_STEP_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
@@ -159,7 +158,7 @@ namespace SPP_Test_Executive_Project
                 CallGetDataChar = serialPort_STEP.ReadExisting();
 
                 DisplayThread = new System.Threading.Thread(ThreadProcDisplay);
-                DisplayThread.Start();
+                DisplayThread.Start(CallGetDataChar);
 
             }
 
@@ -168,10 +167,10 @@ namespace SPP_Test_Executive_Project
         //data via our text box.  These two executes
         //asynchronously because they may be accessed by
         //the serial port threads or the text box thread.
-		private void ThreadProcDisplay()
+		private void ThreadProcDisplay(object text)
 		{
-			// Reads the shared field when the thread runs, not when it was started.
-			DisplayCharacters(CallGetDataChar);
+			// Shows the text handed over when the thread was started.
+			DisplayCharacters((string)text);
 		}
         private void DisplayCharacters(string text)
         {
@@ -293,9 +292,12 @@ namespace SPP_Test_Executive_Project
         }
         private void btnMotorForward_Click(object sender, EventArgs e)
         {
+            if (!serialPort_STEP.IsOpen)
+                return;
             byte cmd_input = 0X02; // 2
-            // Convert.ToInt32 throws on empty or non-numeric text; there is no catch here.
-            int temp_int = Convert.ToInt32(tbMotorFwdCounts.Text);
+            // Empty or non-numeric text sends nothing.
+            if (!Int32.TryParse(tbMotorFwdCounts.Text, out int temp_int))
+                return;
 
             // BitConverter uses host byte order, which is little-endian on Windows, so res1[0] is
             // the lowest byte. Example: 1000 gives bytes E8 03 00.
@@ -331,8 +333,11 @@ namespace SPP_Test_Executive_Project
 
         private void btnMotorRewind_Click(object sender, EventArgs e)
         {
+            if (!serialPort_STEP.IsOpen)
+                return;
             byte cmd_input = 0X02; // 2
-            int temp_int = Convert.ToInt32(tbMotorReverse.Text);
+            if (!Int32.TryParse(tbMotorReverse.Text, out int temp_int))
+                return;
 
             byte[] bytes = BitConverter.GetBytes(temp_int);
 

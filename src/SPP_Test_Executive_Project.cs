@@ -74,8 +74,8 @@ namespace SPP_Test_Executive_Project
 		private delegate void DisplayCharactersCallback(string text);
         private delegate void SendCharactersCallback(string text);
         /// <summary>
-        /// Shared between the receive handler and each display thread; a later read can overwrite
-        /// it before an earlier thread displays it.
+        /// The text of the last read; each display thread is handed its own text when started, so
+        /// a later read does not overwrite it.
         /// </summary>
         private string CallGetDataChar;
 

@@ -70,15 +70,20 @@ namespace SPP_Test_Executive_Project.Tests
             }
         }
 
-        // Mono never raises DataReceived: once the bytes are on the port, raise the port's own
-        // event, and let the form's handler read them and show them.
+        // Mono never raises DataReceived: raise the port's own event, and let the form's handler
+        // read what is on the port and show it.
+        private static void RaiseDataReceived(SerialPort port)
+        {
+            var args = Activator.CreateInstance(typeof(SerialDataReceivedEventArgs), Private, null, new object[] { SerialData.Chars }, null);
+            typeof(SerialPort).GetMethod("OnDataReceived", Private, null, new[] { args.GetType() }, null).Invoke(port, new[] { args });
+        }
+
         private void Receive(Form form, string text)
         {
             var port = Get<SerialPort>(form, "serialPort_STEP");
             board.Send(text);
             Pump(() => port.BytesToRead == text.Length);
-            var args = Activator.CreateInstance(typeof(SerialDataReceivedEventArgs), Private, null, new object[] { SerialData.Chars }, null);
-            typeof(SerialPort).GetMethod("OnDataReceived", Private, null, new[] { args.GetType() }, null).Invoke(port, new[] { args });
+            RaiseDataReceived(port);
             Pump(() => Terminal(form) != "");
         }
 
@@ -180,6 +185,19 @@ namespace SPP_Test_Executive_Project.Tests
             {
                 Receive(form, "ok 42");
                 Assert.Equal("ok 42", Terminal(form));
+
+                // Text that keeps coming while the handler reads it: each piece shows once. Each
+                // piece has its own display thread, so the characters are compared, not the order.
+                string more = string.Join(" ", Enumerable.Range(0, 20000));
+                var port = Get<SerialPort>(form, "serialPort_STEP");
+                new Thread(() => board.Send(more)).Start();
+                Pump(() =>
+                {
+                    if (port.BytesToRead > 0)
+                        RaiseDataReceived(port);
+                    return Terminal(form).Length >= 5 + more.Length;
+                });
+                Assert.Equal(("ok 42" + more).OrderBy(c => c), Terminal(form).OrderBy(c => c));
             }
         }
 
