@@ -17,16 +17,12 @@ namespace SPP_Test_Executive_Project
             // receive a trigger but no data
             // trigger has 1 byte payload
 
-            byte tempValue = 0;
-
             // Make sure these are byte length not int length.
 
             PutBuff = new char[1];
 
             // Channel bits stay zero, so every trigger frame starts with 0x50.
-            tempValue = (byte)(TRIGGER_COMMAND << 4);
-
-            PutBuff[0] = (char)tempValue;
+            PutBuff[0] = (char)(TRIGGER_COMMAND << 4);
             // SerialPort.Write with chars goes through the port's Encoding, Latin-1 as set in the
             // constructor, so values above 0x7F pass unchanged.
             serialPort_STEP.Write(PutBuff, 0, 1);
@@ -41,10 +37,8 @@ namespace SPP_Test_Executive_Project
         /// </summary>
         private void MDT_AH_SendByte(byte device_channel, byte data_byte)
         {
-            byte tempValue = 0;
             PutBuff = new char[1];
-            tempValue = (byte)(BYTE_TRANSFER_COMMAND << 4);
-            PutBuff[0] = (char)(tempValue + device_channel);
+            PutBuff[0] = (char)((BYTE_TRANSFER_COMMAND << 4) + device_channel);
             serialPort_STEP.Write(PutBuff, 0, 1);
             PutBuff[0] = (char)data_byte;
             serialPort_STEP.Write(PutBuff, 0, 1);
@@ -59,8 +53,7 @@ namespace SPP_Test_Executive_Project
 
             PutBuff = new char[1];
 
-            // 0B0111 is the same value as BLOCK_TRANSFER_COMMAND.
-            PutBuff[0] = (char)((0B0111 << 4) + device_channel);
+            PutBuff[0] = (char)((BLOCK_TRANSFER_COMMAND << 4) + device_channel);
             serialPort_STEP.Write(PutBuff, 0, 1);
 
             PutBuff[0] = (char)data_size;

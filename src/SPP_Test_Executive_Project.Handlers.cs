@@ -189,9 +189,8 @@ namespace SPP_Test_Executive_Project
                     string hex;
                     foreach (char c in text)
                     {
-                        int tmp = c;
                         // Example: 'A' (65) is formatted as "41".
-                        hex = System.String.Format("{0:x2}", (uint)System.Convert.ToUInt32(tmp.ToString()));
+                        hex = System.String.Format("{0:x2}", (int)c);
                         // Characters above 0x7F get a placeholder text; characters 0x21 to 0x7F
                         // show themselves; space and controls go through HexMap.
                         if (c > 0x7F)
@@ -299,27 +298,25 @@ namespace SPP_Test_Executive_Project
             if (!Int32.TryParse(tbMotorFwdCounts.Text, out int temp_int))
                 return;
 
-            // BitConverter uses host byte order, which is little-endian on Windows, so res1[0] is
+            // BitConverter uses host byte order, which is little-endian on Windows, so bytes[0] is
             // the lowest byte. Example: 1000 gives bytes E8 03 00.
             byte[] bytes = BitConverter.GetBytes(temp_int);
-
-            byte[] res1 = bytes;
 
 
             // Only the low three bytes are sent, so counts above 16777215 lose their top byte.
             // Each byte is followed by its own trigger: 0x01, 0x02, 0x04.
-            MDT_AH_SendByte(cmd_input, res1[0]);
+            MDT_AH_SendByte(cmd_input, bytes[0]);
             // A short pause between each data frame and its trigger.
             System.Threading.Thread.Sleep(1);
             MDT_AH_SendTrigger(0X01);
 
 
-            MDT_AH_SendByte(cmd_input, res1[1]);
+            MDT_AH_SendByte(cmd_input, bytes[1]);
             System.Threading.Thread.Sleep(1);
             MDT_AH_SendTrigger(0X02);
 
 
-            MDT_AH_SendByte(cmd_input, res1[2]);
+            MDT_AH_SendByte(cmd_input, bytes[2]);
             System.Threading.Thread.Sleep(1);
             MDT_AH_SendTrigger(0X04);
             System.Threading.Thread.Sleep(1);
@@ -341,20 +338,18 @@ namespace SPP_Test_Executive_Project
 
             byte[] bytes = BitConverter.GetBytes(temp_int);
 
-            byte[] res1 = bytes;
 
-
-            MDT_AH_SendByte(cmd_input, res1[0]);
+            MDT_AH_SendByte(cmd_input, bytes[0]);
             System.Threading.Thread.Sleep(1);
             MDT_AH_SendTrigger(0X01);
 
 
-            MDT_AH_SendByte(cmd_input, res1[1]);
+            MDT_AH_SendByte(cmd_input, bytes[1]);
             System.Threading.Thread.Sleep(1);
             MDT_AH_SendTrigger(0X02);
 
 
-            MDT_AH_SendByte(cmd_input, res1[2]);
+            MDT_AH_SendByte(cmd_input, bytes[2]);
             System.Threading.Thread.Sleep(1);
             MDT_AH_SendTrigger(0X04);
             System.Threading.Thread.Sleep(1);
