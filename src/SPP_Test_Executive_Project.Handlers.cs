@@ -293,30 +293,30 @@ namespace SPP_Test_Executive_Project
         {
             if (!serialPort_STEP.IsOpen)
                 return;
-            byte cmd_input = 0X02; // 2
+            byte device_channel = 0X02; // 2
             // Empty or non-numeric text sends nothing.
-            if (!Int32.TryParse(tbMotorFwdCounts.Text, out int temp_int))
+            if (!Int32.TryParse(tbMotorFwdCounts.Text, out int motor_counts))
                 return;
 
             // BitConverter uses host byte order, which is little-endian on Windows, so bytes[0] is
             // the lowest byte. Example: 1000 gives bytes E8 03 00.
-            byte[] bytes = BitConverter.GetBytes(temp_int);
+            byte[] bytes = BitConverter.GetBytes(motor_counts);
 
 
             // Only the low three bytes are sent, so counts above 16777215 lose their top byte.
             // Each byte is followed by its own trigger: 0x01, 0x02, 0x04.
-            MDT_AH_SendByte(cmd_input, bytes[0]);
+            MDT_AH_SendByte(device_channel, bytes[0]);
             // A short pause between each data frame and its trigger.
             System.Threading.Thread.Sleep(1);
             MDT_AH_SendTrigger(0X01);
 
 
-            MDT_AH_SendByte(cmd_input, bytes[1]);
+            MDT_AH_SendByte(device_channel, bytes[1]);
             System.Threading.Thread.Sleep(1);
             MDT_AH_SendTrigger(0X02);
 
 
-            MDT_AH_SendByte(cmd_input, bytes[2]);
+            MDT_AH_SendByte(device_channel, bytes[2]);
             System.Threading.Thread.Sleep(1);
             MDT_AH_SendTrigger(0X04);
             System.Threading.Thread.Sleep(1);
@@ -332,24 +332,24 @@ namespace SPP_Test_Executive_Project
         {
             if (!serialPort_STEP.IsOpen)
                 return;
-            byte cmd_input = 0X02; // 2
-            if (!Int32.TryParse(tbMotorReverse.Text, out int temp_int))
+            byte device_channel = 0X02; // 2
+            if (!Int32.TryParse(tbMotorReverse.Text, out int motor_counts))
                 return;
 
-            byte[] bytes = BitConverter.GetBytes(temp_int);
+            byte[] bytes = BitConverter.GetBytes(motor_counts);
 
 
-            MDT_AH_SendByte(cmd_input, bytes[0]);
+            MDT_AH_SendByte(device_channel, bytes[0]);
             System.Threading.Thread.Sleep(1);
             MDT_AH_SendTrigger(0X01);
 
 
-            MDT_AH_SendByte(cmd_input, bytes[1]);
+            MDT_AH_SendByte(device_channel, bytes[1]);
             System.Threading.Thread.Sleep(1);
             MDT_AH_SendTrigger(0X02);
 
 
-            MDT_AH_SendByte(cmd_input, bytes[2]);
+            MDT_AH_SendByte(device_channel, bytes[2]);
             System.Threading.Thread.Sleep(1);
             MDT_AH_SendTrigger(0X04);
             System.Threading.Thread.Sleep(1);
